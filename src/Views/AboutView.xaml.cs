@@ -1,10 +1,7 @@
 namespace Cactus.Views
 {
-	using System.CodeDom.Compiler;
 	using System.Diagnostics;
 	using System.Windows;
-	using System.Windows.Controls;
-	using System.Windows.Markup;
 	using System.Windows.Navigation;
 
     /// <summary>
